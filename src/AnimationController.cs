@@ -40,7 +40,7 @@ public class AnimationController : MonoBehaviour {
 		int j =0;
 		for(int i0 = 0; i0 < animationNames.Length; i0++) {
 			// Wrap to a new row before a button passes the right edge.
-			if(j*100 > Screen.width - 100) {
+			if(j*100 > Screen.width - 105) {
 				i++;
 				j=0;
 			}

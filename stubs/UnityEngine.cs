@@ -52,6 +52,6 @@ namespace UnityEngine {
 		public static float deltaTime = 0.02f;
 	}
 	public static class Screen {
-		public static int width = 640, height = 480;
+		public static int width = 700, height = 480;
 	}
 }
